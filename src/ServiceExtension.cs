@@ -12,8 +12,7 @@ public static class ServiceExtension
 {
     public static IServiceCollection AddCommsMessaging(this IServiceCollection services)
     {
-        var assemblyBeingExecute = Assembly.GetExecutingAssembly();
-        services.AddGenericServices(assemblyBeingExecute);
+        services.AddGenericServices(Assembly.GetExecutingAssembly());
         return services;
     }
 }
