@@ -20,18 +20,16 @@ public static class EmailHelpers
         // stay as empty strings.
         if (source.Contains(','))
         {
-            var splitted = source.Split(',');
-            foreach (var it in splitted)
+            foreach (var address in source.Split(','))
             {
-                list.Add(it.Trim());
+                list.Add(address.Trim());
             }
         }
         else if (source.Contains(';'))
         {
-            var splitted = source.Split(';');
-            foreach (var it in splitted)
+            foreach (var address in source.Split(';'))
             {
-                list.Add(it.Trim());
+                list.Add(address.Trim());
             }
         }
         else
